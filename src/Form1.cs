@@ -747,7 +747,7 @@ public class Form1 : System.Windows.Forms.Form
                     {
                         strGW = "0";
                     }
-                    strGW = strGW.Replace(',', '.');
+                    strGW = strGW.Replace('.', ',');
                     dblGegWert = Double.Parse(strGW);
                     // A turnover at or above the limit is left out of the sum, while the area fee
                     // is still shown.
