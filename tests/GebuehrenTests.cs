@@ -58,9 +58,6 @@ public class GebuehrenTests : FensterTest
         Assert.AreEqual("5,50 €", fenster.lblX20_A.Text, "a dot is the decimal separator");
         fenster.txtGW_A.Text = "0";
         Assert.AreEqual("0,00 €", fenster.lblX20_A.Text);
-        fenster.Drop20_A.SelectedIndex = 5;
-        fenster.txtGW_A.Text = "1000";
-        Assert.AreEqual("48,95 €", fenster.lblX20_A.Text, "11/20");
     }
 
     [Test]

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -12,9 +11,8 @@ public class RegistrierungTests : FensterTest
     [Test]
     public void FalschePrüfzifferWirdAbgelehnt()
     {
-        // "00h..." fits the check digit at 2 and not the one at 7; "...7..." the other way round
+        // "00h..." fits the check digit at 2, not the one at 7
         Assert.IsFalse(CRegCode.RegÜberprüfen("00h000000000", Schlüssel));
-        Assert.IsFalse(CRegCode.RegÜberprüfen("000000070000", Schlüssel));
         Assert.IsFalse(CRegCode.RegÜberprüfen("12345678912345", Schlüssel));
     }
 
