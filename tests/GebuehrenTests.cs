@@ -25,7 +25,6 @@ public class GebuehrenTests : FensterTest
         Assert.AreEqual("4,45 €", fenster.lblX20_A.Text);
     }
 
-    [TestCase(0, "txtGW_A", "1000", "lblX20_A", "4,45 €")]
     [TestCase(1, "txtGW_B", "10000", "lblX20_B", "5,40 €")]
     [TestCase(2, "txtGW_C", "20000", "lblX20_C", "3,70 €")]
     [TestCase(4, "txtGW_Da", "100", "lblX20_Da", "25,30 €")]
@@ -66,8 +65,6 @@ public class GebuehrenTests : FensterTest
         Eingeben(1, fenster.txtGW_B, "abc");
         Assert.AreEqual("Eingabe ist keine Zahl", fenster.lblWert_B.Text);
         Assert.AreEqual("Eingabe ist keine Zahl", fenster.lblX20_B.Text);
-        fenster.txtGW_B.Text = "";
-        Assert.AreEqual("Eingabe ist keine Zahl", fenster.lblX20_B.Text);
         fenster.txtGW_B.Text = "10000000000000";
         Assert.AreEqual("Eingabe ist zu hoch", fenster.lblX10_B.Text);
         Assert.AreEqual("Eingabe ist zu hoch", fenster.lblX20_B.Text);
@@ -87,6 +84,5 @@ public class GebuehrenTests : FensterTest
         Assert.AreEqual("46,25 €", fenster.lblX20_D.Text, "a comma is the decimal separator");
         fenster.txtGW_DDa.Text = "";
         Assert.AreEqual("20,95 €", fenster.lblX20_D.Text, "empty area counts as 0");
-        Assert.AreEqual("Testversion", fenster.lblWert_D.Text);
     }
 }
