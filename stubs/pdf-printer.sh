@@ -6,7 +6,7 @@ set -e
 if ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ]; then
   apt-get install -y --no-install-recommends cups printer-driver-cups-pdf
 fi
-pgrep -x cupsd >/dev/null || /usr/sbin/cupsd
-for i in $(seq 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
+lpstat -r | grep -q "is running" || /usr/sbin/cupsd
+for i in $(seq 20); do lpstat -r | grep -q "is running" && break; sleep 0.5; done
 lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_noopt.ppd
 lpadmin -d PDF
