@@ -734,30 +734,36 @@ public class Form1 : System.Windows.Forms.Form
                 double dblVolleGebühr = GebührBerechnen(dblGegWert);
                 // Full fee on the combined tab is the Da fee for the area plus the Db fee for the
                 // turnover. The Db tables are swapped in only for the second call and Da is
-                // restored after, so the active tables still match tab 3. Because SelectedIndex
-                // stays 3, both parts use cent scaling.
+                // restored after, even when the turnover is no number, so the active tables still
+                // match tab 3. Because SelectedIndex stays 3, both parts use cent scaling.
                 if (abfrageIndex == 3)
                 {
                     TabGW = GegW_Db;
                     TabGeb = VollGeb_Db;
                     ÜberTaf = ÜberGeb_Db;
 
-                    strGW = txtGW_DDb.Text;
-                    if (strGW == "")
+                    try
                     {
-                        strGW = "0";
+                        strGW = txtGW_DDb.Text;
+                        if (strGW == "")
+                        {
+                            strGW = "0";
+                        }
+                        strGW = strGW.Replace('.', ',');
+                        dblGegWert = Double.Parse(strGW);
+                        // A turnover at or above the limit is left out of the sum, while the area fee
+                        // is still shown.
+                        if (dblGegWert / 10000 < 1000000000)
+                        {
+                            dblVolleGebühr = dblVolleGebühr + GebührBerechnen(dblGegWert);
+                        }
                     }
-                    strGW = strGW.Replace('.', ',');
-                    dblGegWert = Double.Parse(strGW);
-                    // A turnover at or above the limit is left out of the sum, while the area fee
-                    // is still shown.
-                    if (dblGegWert / 10000 < 1000000000)
+                    finally
                     {
-                        dblVolleGebühr = dblVolleGebühr + GebührBerechnen(dblGegWert);
+                        TabGW = GegW_Da;
+                        TabGeb = VollGeb_Da;
+                        ÜberTaf = ÜberGeb_Da;
                     }
-                    TabGW = GegW_Da;
-                    TabGeb = VollGeb_Da;
-                    ÜberTaf = ÜberGeb_Da;
                 }
                     
                 String VolleGebühr = string.Format("{0:c}", dblVolleGebühr); //Format für Währung

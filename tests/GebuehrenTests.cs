@@ -84,5 +84,9 @@ public class GebuehrenTests : FensterTest
         Assert.AreEqual("46,25 €", fenster.lblX20_D.Text, "a comma is the decimal separator");
         fenster.txtGW_DDa.Text = "";
         Assert.AreEqual("20,95 €", fenster.lblX20_D.Text, "empty area counts as 0");
+        fenster.txtGW_DDa.Text = "100";
+        fenster.txtGW_DDb.Text = "x";
+        fenster.txtGW_DDb.Text = "50000";
+        Assert.AreEqual("44,65 €", fenster.lblX20_D.Text, "a non-number turnover leaves the Da tables active");
     }
 }
