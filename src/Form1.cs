@@ -2721,8 +2721,10 @@ public class Form1 : System.Windows.Forms.Form
 
     /// <summary>
     /// Prints the inputs and results of the selected tab on one page. Values are right-aligned to x
-    /// = 400 by measuring each string. Any exception, such as an empty or non-numeric value field,
-    /// stops drawing silently and leaves the page as drawn so far.
+    /// = 400 by measuring each string. Values are read as the calculation reads them: a dot is the
+    /// decimal separator, and an empty field on the combined D tab counts as 0. Any exception, such
+    /// as an empty or non-numeric value field, stops drawing silently and leaves the page as drawn
+    /// so far.
     /// </summary>
     private void myDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs oPPEA)
     {
@@ -2753,7 +2755,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 1 Tabelle A - Beratungstabelle", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Gegenstandswert: ", p, pinsel, Startposition, aktuellePosition);
-                    double GegWert = Double.Parse(txtGW_A.Text);
+                    double GegWert = Double.Parse(txtGW_A.Text.Replace('.', ','));
                     string wert = String.Format("{0:c}", GegWert);
                     stringgröße = g.MeasureString(wert, p);
                     xStartPosition = rechterRand - stringgröße.Width;
@@ -2784,7 +2786,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 2 Tabelle B - Abschlusstabelle", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Gegenstandswert: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_B.Text);
+                    GegWert = Double.Parse(txtGW_B.Text.Replace('.', ','));
                     wert = String.Format("{0:c}", GegWert);
                     stringgröße = g.MeasureString(wert, p);
                     xStartPosition = rechterRand - stringgröße.Width;
@@ -2815,7 +2817,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 3 Tabelle C - Buchführungstabelle", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Gegenstandswert: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_C.Text);
+                    GegWert = Double.Parse(txtGW_C.Text.Replace('.', ','));
                     wert = String.Format("{0:c}", GegWert);
                     stringgröße = g.MeasureString(wert, p);
                     xStartPosition = rechterRand - stringgröße.Width;
@@ -2846,7 +2848,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 4 Tabelle D - Teil A und Teil B, Landwirtschaftliche Tabelle", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Betriebsfläche: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_DDa.Text);
+                    GegWert = txtGW_DDa.Text == "" ? 0 : Double.Parse(txtGW_DDa.Text.Replace('.', ','));
                     // Area is printed as a number with group separators and two decimals, not as
                     // currency.
                     wert = String.Format("{0:0,0.00}", GegWert);
@@ -2856,7 +2858,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString(wert, p, pinsel, xStartPosition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 25;
                     g.DrawString("Jahresumsatz: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_DDb.Text);
+                    GegWert = txtGW_DDb.Text == "" ? 0 : Double.Parse(txtGW_DDb.Text.Replace('.', ','));
                     wert = String.Format("{0:c}", GegWert);
                     stringgröße = g.MeasureString(wert, p);
                     xStartPosition = rechterRand - stringgröße.Width;
@@ -2887,7 +2889,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 4 Tabelle D - Teil A, Landwirtschaftliche Tabelle - Betriebsfläche", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Betriebsfläche: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_Da.Text);
+                    GegWert = Double.Parse(txtGW_Da.Text.Replace('.', ','));
                     wert = String.Format("{0:0,0.00}", GegWert);
                     wert = wert + " ha";
                     stringgröße = g.MeasureString(wert, p);
@@ -2919,7 +2921,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 4 Tabelle D - Teil B, Landwirtschaftliche Tabelle - Jahresumsatz", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Gegenstandswert: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_Db.Text);
+                    GegWert = Double.Parse(txtGW_Db.Text.Replace('.', ','));
                     wert = String.Format("{0:c}", GegWert);
                     stringgröße = g.MeasureString(wert, p);
                     xStartPosition = rechterRand - stringgröße.Width;
@@ -2950,7 +2952,7 @@ public class Form1 : System.Windows.Forms.Form
                     g.DrawString("Anlage 5 Tabelle E - Rechtsbehelfstabelle", p, pinsel, Startposition, aktuellePosition);
                     aktuellePosition = aktuellePosition + 50;
                     g.DrawString("Gegenstandswert: ", p, pinsel, Startposition, aktuellePosition);
-                    GegWert = Double.Parse(txtGW_E.Text);
+                    GegWert = Double.Parse(txtGW_E.Text.Replace('.', ','));
                     wert = String.Format("{0:c}", GegWert);
                     stringgröße = g.MeasureString(wert, p);
                     xStartPosition = rechterRand - stringgröße.Width;

@@ -38,6 +38,13 @@ public class WerkzeugleisteTests : FensterTest
         return new Bitmap(seiten[0].Image);
     }
 
+    static byte[] Png(Bitmap seite)
+    {
+        MemoryStream bild = new MemoryStream();
+        seite.Save(bild, System.Drawing.Imaging.ImageFormat.Png);
+        return bild.ToArray();
+    }
+
     static int UntersteZeile(Bitmap seite)
     {
         for (int y = seite.Height - 1; y >= 0; y--)
@@ -57,6 +64,10 @@ public class WerkzeugleisteTests : FensterTest
         int mitWert = UntersteZeile(Seite());
         Assert.Greater(ohneWert, 0);
         Assert.Greater(mitWert, ohneWert + 100);
+        fenster.txtGW_A.Text = "1200,5";
+        byte[] komma = Png(Seite());
+        fenster.txtGW_A.Text = "1200.5";
+        CollectionAssert.AreEqual(komma, Png(Seite()), "a dot is the decimal separator");
     }
 
     [Test]
