@@ -1026,6 +1026,8 @@ public class Form1 : System.Windows.Forms.Form
             previewDialog.UseAntiAlias = true;
             previewDialog.Document = doc;
             previewDialog.ShowDialog();
+            previewDialog.Dispose();
+            doc.Dispose();
         }
 
     }
@@ -2728,6 +2730,7 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     private void myDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs oPPEA)
     {
+        System.Drawing.Font p = new Font("Arial", 12, System.Drawing.FontStyle.Regular);
         try
         {
             int abfrageIndex;
@@ -2735,7 +2738,6 @@ public class Form1 : System.Windows.Forms.Form
             float xStartPosition;
             System.Drawing.Graphics g = oPPEA.Graphics;
             System.Drawing.Brush pinsel = Brushes.Black;
-            System.Drawing.Font p = new Font("Arial", 12, System.Drawing.FontStyle.Regular);
             System.Drawing.SizeF stringgröße = new System.Drawing.SizeF();
             float rechterRand = 400;
             int Startposition = 70;
@@ -2744,6 +2746,7 @@ public class Form1 : System.Windows.Forms.Form
             System.Drawing.Font StBVVV = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
             g.DrawString("nach dem Stand der StBVV vom 11.12.2012", StBVVV, pinsel, Startposition, 95);
             g.DrawString("StBVV-Rechner ©LannoZa Max Mustermann", StBVVV, pinsel, Startposition, 75);
+            StBVVV.Dispose();
 
             abfrageIndex = tabControl1.SelectedIndex;
             aktuellePosition = 140;
@@ -3022,13 +3025,16 @@ public class Form1 : System.Windows.Forms.Form
             String heute = DateTime.Now.ToShortDateString();
             aktuellePosition = aktuellePosition + 50;
             g.DrawString(heute, p, pinsel, Startposition, aktuellePosition);
-            // Liberate resources.
-            p.Dispose();
             // Everything fits on one page, so printing always stops here.
             oPPEA.HasMorePages = false;
         }
         catch
         {
+        }
+        finally
+        {
+            // Liberate resources.
+            p.Dispose();
         }
     }
 

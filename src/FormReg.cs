@@ -33,7 +33,7 @@ public class FormReg : Form
 	/// </summary>
 	protected override void Dispose( bool disposing )
 	{
-		base.Dispose( true );
+		base.Dispose( disposing );
 		if( disposing && components != null )
 			components.Dispose();
 	}
