@@ -2725,8 +2725,8 @@ public class Form1 : System.Windows.Forms.Form
     /// Prints the inputs and results of the selected tab on one page. Values are right-aligned to x
     /// = 400 by measuring each string. Values are read as the calculation reads them: a dot is the
     /// decimal separator, and an empty field on the combined D tab counts as 0. Any exception, such
-    /// as an empty or non-numeric value field, stops drawing silently and leaves the page as drawn
-    /// so far.
+    /// as a non-numeric value field or an empty one on another tab, stops drawing silently and
+    /// leaves the page as drawn so far.
     /// </summary>
     private void myDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs oPPEA)
     {
