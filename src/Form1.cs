@@ -960,7 +960,7 @@ public class Form1 : System.Windows.Forms.Form
     {
         // Dispatches on the button's image index, not its position. Image 0 is Info, 1 is Exit, 2
         // is Registrierung, 3 is Druck and 4 is Druckvorschau.
-        int s = (int)e.Button.ImageIndex;
+        int s = e.Button.ImageIndex;
         if (s == 0)
         {
             String strText = "Das vorliegende Programm StBVV-Rechner 1.6";
@@ -985,7 +985,6 @@ public class Form1 : System.Windows.Forms.Form
             strText += "\n";
             strText += Eingabe[1];
             strText += "\n";
-            strText = strText ?? "";
             strText += "\n";
             strText += "\n";
             strText += " Eine Weitergabe der Software oder des ";
@@ -3601,8 +3600,7 @@ public class Form1 : System.Windows.Forms.Form
         }
         // Tag values equal tab indexes, E being tab 6. Switching tabs fires TabelleWechseln, which
         // recalculates with the new fractions.
-        int step = (int)btnUebernehmen.Tag;
-        tabControl1.SelectedIndex = step;
+        tabControl1.SelectedIndex = (int)btnUebernehmen.Tag;
     }
 
     private void btnÜbersicht_Click(object sender, System.EventArgs e)
