@@ -945,9 +945,9 @@ public class Form1 : System.Windows.Forms.Form
     /// </summary>
     private String X20telGebühr(double volleGebühr, int zwanzigstel)
     {
-        double dblXtelGebühr;
-        dblXtelGebühr = volleGebühr * zwanzigstel / 20;
-        String GebText = string.Format("{0:c}", dblXtelGebühr);
+        double dblX20telGebühr;
+        dblX20telGebühr = volleGebühr * zwanzigstel / 20;
+        String GebText = string.Format("{0:c}", dblX20telGebühr);
         return GebText;
     }
 
@@ -960,8 +960,8 @@ public class Form1 : System.Windows.Forms.Form
     {
         // Dispatches on the button's image index, not its position. Image 0 is Info, 1 is Exit, 2
         // is Registrierung, 3 is Druck and 4 is Druckvorschau.
-        int s = e.Button.ImageIndex;
-        if (s == 0)
+        int bildIndex = e.Button.ImageIndex;
+        if (bildIndex == 0)
         {
             String strText = "Das vorliegende Programm StBVV-Rechner 1.6";
             strText += "\n";
@@ -993,16 +993,16 @@ public class Form1 : System.Windows.Forms.Form
             strText += "\n";
             System.Windows.Forms.MessageBox.Show(strText, "JurKosten", MessageBoxButtons.OK);
         }
-        if (s == 1)
+        if (bildIndex == 1)
         {
             Application.Exit();
         }
-        if (s == 2)
+        if (bildIndex == 2)
         {
             FormReg frmReg = new FormReg();
             frmReg.Show();
         }
-        if (s == 3)
+        if (bildIndex == 3)
         {
             System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
             doc.DocumentName = "StBVV-Berechnung";
@@ -1016,7 +1016,7 @@ public class Form1 : System.Windows.Forms.Form
                 doc.Print();
             }
         }
-        if (s == 4)
+        if (bildIndex == 4)
         {
             System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
             doc.DocumentName = "StBVV-Berechnung";
@@ -2706,16 +2706,16 @@ public class Form1 : System.Windows.Forms.Form
         Graphics g = e.Graphics;
 
         Font p = new Font("Arial", 12, FontStyle.Regular);
-        Brush space = Brushes.Black;
+        Brush pinsel = Brushes.Black;
 
         String ausgabe = "Gebührenberechnung nach der StBVV";
-        g.DrawString(ausgabe, p, space, 23, 51);
+        g.DrawString(ausgabe, p, pinsel, 23, 51);
         ausgabe = "LannoZa";
-        g.DrawString(ausgabe, p, space, 23, 75);
+        g.DrawString(ausgabe, p, pinsel, 23, 75);
         ausgabe = "Gegenstandswert ";
         String eingabe = txtGW_A.Text;
-        g.DrawString(ausgabe, p, space, 23, 100);
-        g.DrawString(eingabe, p, space, 200, 100);
+        g.DrawString(ausgabe, p, pinsel, 23, 100);
+        g.DrawString(eingabe, p, pinsel, 200, 100);
         // Liberate resources.
         p.Dispose();
     }
@@ -2742,10 +2742,10 @@ public class Form1 : System.Windows.Forms.Form
             int Startposition = 70;
 
             g.DrawString("Gebührenberechnung nach der StBVV", p, pinsel, Startposition, 51);
-            System.Drawing.Font StBVVV = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
-            g.DrawString("nach dem Stand der StBVV vom 11.12.2012", StBVVV, pinsel, Startposition, 95);
-            g.DrawString("StBVV-Rechner ©LannoZa Max Mustermann", StBVVV, pinsel, Startposition, 75);
-            StBVVV.Dispose();
+            System.Drawing.Font kleineSchrift = new Font("Arial", 8, System.Drawing.FontStyle.Regular);
+            g.DrawString("nach dem Stand der StBVV vom 11.12.2012", kleineSchrift, pinsel, Startposition, 95);
+            g.DrawString("StBVV-Rechner ©LannoZa Max Mustermann", kleineSchrift, pinsel, Startposition, 75);
+            kleineSchrift.Dispose();
 
             abfrageIndex = tabControl1.SelectedIndex;
             aktuellePosition = 140;
