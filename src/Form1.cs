@@ -662,8 +662,8 @@ public class Form1 : System.Windows.Forms.Form
 			};
 
     /// <summary>
-    /// Die Gebühr wird in jeder Tabellt abhängig von dem eingegebenen Gegenstandswert berechnet.
-    /// Außerdem werden die Zehntel und Zwantigstel berechnet. 
+    /// Die Gebühr wird in jeder Tabelle abhängig von dem eingegebenen Gegenstandswert berechnet.
+    /// Außerdem werden die Zehntel und Zwanzigstel berechnet. 
     /// Die Ergebnisse werden durch GebührAusgeben in die Labels geschrieben.
     /// </summary>
     private void Gegenstandswert_changed(object source, System.EventArgs e)
